@@ -7,7 +7,7 @@ using System.Xml.Schema;
 using Xml.Schema.Linq;
 using Xml.Schema.Linq.CodeGen;
 
-namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure
+namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure
 {
     /// <summary>
     /// Container for a repeating Agency element in the structure namespace; each child maps to

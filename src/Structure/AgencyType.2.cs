@@ -6,6 +6,7 @@ using System.Xml.Schema;
 using Xml.Schema.Linq;
 using Org.Sdmx.Resources.SdmxMl.Schemas.V10.common;
 using Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact;
+using Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure;
 
 namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure {
 	public class AgencyType : XTypedElement, IXMetaData {

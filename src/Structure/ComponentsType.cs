@@ -7,6 +7,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure
     using System.Collections.Generic;
     using System.Xml.Schema;
     using Xml.Schema.Linq;
+    using Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure;
     #endregion
     
     /// <summary>

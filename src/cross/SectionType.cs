@@ -1,7 +1,6 @@
 namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.cross
 {
     using Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqExtender;
     using System.Xml;
     using System.Xml.Linq;
     using System.Diagnostics;

@@ -1,7 +1,6 @@
 namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic
 {
     using Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqExtender;
     using System;
     using System.Xml;
     using System.Xml.Linq;

@@ -8,7 +8,6 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic
     using Xml.Schema.Linq;
     using SchemaExtensions = Xml.Schema.Linq.Extensions;
     using Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact;
-    using Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqExtender;
     using generic = Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic;
     using common = Org.Sdmx.Resources.SdmxMl.Schemas.V10.Common;
     using cross = Org.Sdmx.Resources.SdmxMl.Schemas.V10.cross;

@@ -813,4 +813,224 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.utility
             return ContentModelEntity.Default;
         }
     }
+
+    /// <summary>
+    /// Element wrapper around an abstract KeyType; both share one XElement.
+    /// </summary>
+    public class Key : XTypedElement, IXMetaData
+    {
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private KeyType ContentField;
+
+        public static explicit operator Key(XElement xe)
+        {
+            return XTypedServices.ToXTypedElement<Key, KeyType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqToXsdTypeManager.Instance);
+        }
+
+        /// <summary>
+        /// Throws always, because KeyType is abstract. Build a Key from concrete content or
+        /// cast one from an element instead.
+        /// </summary>
+        public Key()
+        {
+            throw new InvalidOperationException();
+        }
+
+        public Key(KeyType content)
+        {
+            SetInnerType(content);
+        }
+
+        public override System.Xml.Linq.XElement Untyped
+        {
+            get
+            {
+                return base.Untyped;
+            }
+            // The wrapper and its content must point at the same XElement.
+            set
+            {
+                base.Untyped = value;
+                ContentField.Untyped = value;
+            }
+        }
+
+        public KeyType Content
+        {
+            get
+            {
+                return ContentField;
+            }
+        }
+
+        Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
+        {
+            get
+            {
+                return ((IXMetaData)Content).LocalElementsDictionary;
+            }
+        }
+
+        XTypedElement IXMetaData.Content
+        {
+            get
+            {
+                return Content;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName
+        {
+            get
+            {
+                return XName.Get("Key", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/utility");
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin
+        {
+            get
+            {
+                return SchemaOrigin.Element;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager
+        {
+            get
+            {
+                return Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqToXsdTypeManager.Instance;
+            }
+        }
+
+        public override XTypedElement Clone()
+        {
+            return new Key((KeyType)Content.Clone());
+        }
+
+        private void SetInnerType(KeyType ContentField)
+        {
+            // A rooted element cannot join a second tree, so it is cloned first.
+            this.ContentField = (KeyType)XTypedServices.GetCloneIfRooted(ContentField);
+            XTypedServices.SetName(this, this.ContentField);
+        }
+
+        ContentModelEntity IXMetaData.GetContentModel()
+        {
+            return ContentModelEntity.Default;
+        }
+    }
+
+    /// <summary>
+    /// Element wrapper around an abstract ObsType; both share one XElement.
+    /// </summary>
+    public class Obs : XTypedElement, IXMetaData
+    {
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        private ObsType ContentField;
+
+        public static explicit operator Obs(XElement xe)
+        {
+            return XTypedServices.ToXTypedElement<Obs, ObsType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqToXsdTypeManager.Instance);
+        }
+
+        /// <summary>
+        /// Throws always, because ObsType is abstract. Build a Obs from concrete content or
+        /// cast one from an element instead.
+        /// </summary>
+        public Obs()
+        {
+            throw new InvalidOperationException();
+        }
+
+        public Obs(ObsType content)
+        {
+            SetInnerType(content);
+        }
+
+        public override System.Xml.Linq.XElement Untyped
+        {
+            get
+            {
+                return base.Untyped;
+            }
+            // The wrapper and its content must point at the same XElement.
+            set
+            {
+                base.Untyped = value;
+                ContentField.Untyped = value;
+            }
+        }
+
+        public ObsType Content
+        {
+            get
+            {
+                return ContentField;
+            }
+        }
+
+        Dictionary<XName, Type> IXMetaData.LocalElementsDictionary
+        {
+            get
+            {
+                return ((IXMetaData)Content).LocalElementsDictionary;
+            }
+        }
+
+        XTypedElement IXMetaData.Content
+        {
+            get
+            {
+                return Content;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        XName IXMetaData.SchemaName
+        {
+            get
+            {
+                return XName.Get("Obs", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/utility");
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        SchemaOrigin IXMetaData.TypeOrigin
+        {
+            get
+            {
+                return SchemaOrigin.Element;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerBrowsableAttribute(global::System.Diagnostics.DebuggerBrowsableState.Never)]
+        ILinqToXsdTypeManager IXMetaData.TypeManager
+        {
+            get
+            {
+                return Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqToXsdTypeManager.Instance;
+            }
+        }
+
+        public override XTypedElement Clone()
+        {
+            return new Obs((ObsType)Content.Clone());
+        }
+
+        private void SetInnerType(ObsType ContentField)
+        {
+            // A rooted element cannot join a second tree, so it is cloned first.
+            this.ContentField = (ObsType)XTypedServices.GetCloneIfRooted(ContentField);
+            XTypedServices.SetName(this, this.ContentField);
+        }
+
+        ContentModelEntity IXMetaData.GetContentModel()
+        {
+            return ContentModelEntity.Default;
+        }
+    }
 }
