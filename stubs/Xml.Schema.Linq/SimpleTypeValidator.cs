@@ -14,7 +14,6 @@ namespace Xml.Schema.Linq
 
     public enum XmlSchemaWhiteSpace
     {
-        Preserve,
         Collapse
     }
 
