@@ -105,11 +105,6 @@ namespace Xml.Schema.Linq
             return element == null ? default(T) : ParseValue<T>(element.Value, datatype);
         }
 
-        public static T ParseValue<T>(XElement element, XmlSchemaDatatype datatype, T defaultValue)
-        {
-            return element == null ? defaultValue : ParseValue<T>(element.Value, datatype);
-        }
-
         public static T ParseValue<T>(XAttribute attribute, XmlSchemaDatatype datatype)
         {
             return attribute == null ? default(T) : ParseValue<T>(attribute.Value, datatype);
@@ -157,10 +152,6 @@ namespace Xml.Schema.Linq
             if (value is string || datatype == null)
             {
                 return value.ToString();
-            }
-            if (value is DateTime && datatype.TypeCode == XmlTypeCode.Date)
-            {
-                return ((DateTime)value).ToString("yyyy-MM-dd");
             }
             return (string)datatype.ChangeType(value, typeof(string));
         }
