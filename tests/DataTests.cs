@@ -101,6 +101,10 @@ public class DataTests
         built.Content.DataSet = new Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.DataSet(new KeyFamilyCompactDataSet());
         built.Content.Header = new HeaderType { ID = "C2" };
         Assert.Equal(new[] { XName.Get("Header", Ns + "message"), XName.Get("DataSet", Ns + "compact") }, built.Untyped.Elements().Select(e => e.Name));
+        Assert.IsType<KeyFamilyCompactDataSet>(built.Content.DataSet.Content);
+        var saved = new System.IO.StringWriter();
+        new XRoot(built).Save(saved);
+        Assert.IsType<KeyFamilyCompactDataSet>(XRoot.Parse(saved.ToString()).CompactData.Content.DataSet.Content);
     }
 
     [Fact]

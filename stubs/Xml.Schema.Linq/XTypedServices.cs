@@ -92,12 +92,33 @@ namespace Xml.Schema.Linq
 
         /// <summary>
         /// The content's element takes the wrapper's element name and becomes the wrapper's
-        /// element.
+        /// element. Content of a class other than the wrapper's declared content type gets an
+        /// xsi:type naming the schema type that class is registered under, so that it reads back
+        /// as that class.
         /// </summary>
         public static void SetName(XTypedElement wrapper, XTypedElement content)
         {
-            content.Untyped.Name = ((IXMetaData)wrapper).SchemaName;
-            wrapper.Untyped = content.Untyped;
+            XElement xe = content.Untyped;
+            xe.Name = ((IXMetaData)wrapper).SchemaName;
+            ILinqToXsdTypeManager typeManager = ((IXMetaData)wrapper).TypeManager;
+            Type declared;
+            typeManager.RootContentTypeMapping.TryGetValue(wrapper.GetType(), out declared);
+            XName typeName = typeManager.GlobalTypeDictionary.FirstOrDefault(pair => pair.Value == content.GetType()).Key;
+            if (content.GetType() != declared && typeName != null)
+            {
+                string prefix = xe.GetPrefixOfNamespace(typeName.Namespace);
+                if (prefix == null)
+                {
+                    prefix = "t";
+                    for (int i = 1; xe.GetNamespaceOfPrefix(prefix) != null; i++)
+                    {
+                        prefix = "t" + i;
+                    }
+                    xe.SetAttributeValue(XNamespace.Xmlns + prefix, typeName.NamespaceName);
+                }
+                xe.SetAttributeValue(xsiType, prefix + ":" + typeName.LocalName);
+            }
+            wrapper.Untyped = xe;
         }
 
         public static T ParseValue<T>(XElement element, XmlSchemaDatatype datatype)
