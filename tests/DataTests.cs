@@ -68,9 +68,11 @@ public class DataTests
         series.SeriesKey = new SeriesKeyType();
         series.SeriesKey.Value.Add(new Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic.ValueType { concept = "FREQ", value = "M" });
         message.Content.DataSet.Series.Add(series);
+        message.Content.DataSet.Attributes = new Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic.ValuesType();
 
         XElement saved = XElement.Parse(message.Untyped.ToString());
         Assert.Equal(new[] { "Header", "DataSet" }, saved.Elements().Select(e => e.Name.LocalName));
+        Assert.Equal(new[] { "KeyFamilyRef", "Attributes", "Series" }, saved.Elements().Last().Elements().Select(e => e.Name.LocalName));
         XElement savedSeries = saved.Descendants(XName.Get("Series", Ns + "generic")).Single();
         Assert.Equal(new[] { "SeriesKey", "Obs", "Obs" }, savedSeries.Elements().Select(e => e.Name.LocalName));
         Assert.Equal(new[] { "Time", "ObsValue" }, savedSeries.Elements(XName.Get("Obs", Ns + "generic")).First().Elements().Select(e => e.Name.LocalName));
@@ -155,5 +157,10 @@ public class DataTests
 
         group.DataSet.Add(new Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic.DataSet { KeyFamilyRef = "KF2" });
         Assert.Equal(new[] { "KF", "KF2" }, XRoot.Parse(root.XDocument.ToString()).MessageGroup.DataSet.Select(dataSet => dataSet.KeyFamilyRef));
+
+        MessageGroup built = new MessageGroup();
+        built.DataSet.Add(new Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic.DataSet { KeyFamilyRef = "KF" });
+        built.Content.Header = new HeaderType { ID = "M2" };
+        Assert.Equal(new[] { "Header", "DataSet" }, built.Untyped.Elements().Select(e => e.Name.LocalName));
     }
 }

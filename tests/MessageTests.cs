@@ -150,6 +150,7 @@ public class MessageTests
         Assert.Equal(new DateTime(2005, 3, 1), read.Prepared);
         Assert.Equal("BIS", read.Sender.id);
         var readContact = read.Sender.Contact.Single();
+        Assert.Equal(new[] { "Name", "Department", "Role", "Email", "URI", "X400", "Fax", "Telephone" }, readContact.Untyped.Elements().Select(e => e.Name.LocalName));
         Assert.Equal(new[] { "Ann", "dept", "role" }, new[] { readContact.Name[0].TypedValue, readContact.Department[0].TypedValue, readContact.Role[0].TypedValue });
         Assert.Equal(new[] { "1", "2", "x400", "a@b.org" }, new[] { readContact.Telephone[0], readContact.Fax[0], readContact.X400[0], readContact.Email[0] });
         Assert.Equal(new Uri("http://b.org/"), readContact.URI[0]);

@@ -26,6 +26,9 @@ public class QueryTests
         and.KeyFamily.Add("KF1");
         and.KeyFamily.Add("KF2");
         Assert.Equal(new[] { "KeyFamily", "KeyFamily", "Dimension", "Attribute", "Time", "Or" }, and.Untyped.Elements().Select(e => e.Name.LocalName));
+        TimeType time = new TimeType { EndTime = "2005-12-31" };
+        time.StartTime = "2005-01";
+        Assert.Equal(new[] { "StartTime", "EndTime" }, time.Untyped.Elements().Select(e => e.Name.LocalName));
 
         QueryType query = new QueryType { defaultLimit = 100 };
         query.DataWhere.Add(new DataWhereType { And = and });

@@ -38,5 +38,11 @@ public class StructureTests
         root.Save(text);
         XRoot reloaded = XRoot.Parse(text.ToString());
         Assert.Equal(new[] { "A", "M", "Q" }, reloaded.Structure.Content.CodeLists.CodeList[0].Code.Select(code => code.value));
+
+        ContactType contact = new ContactType();
+        contact.Email.Add("a@b.org");
+        contact.id = "C1";
+        contact.Name.Add(new Org.Sdmx.Resources.SdmxMl.Schemas.V10.Common.TextType { TypedValue = "Ann" });
+        Assert.Equal(new[] { "Name", "id", "Email" }, contact.Untyped.Elements().Select(e => e.Name.LocalName));
     }
 }

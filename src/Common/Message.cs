@@ -127,7 +127,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Common {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Library;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -238,7 +238,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Common {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         global::Xml.Schema.Linq.SchemaOrigin global::Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                return global::Xml.Schema.Linq.SchemaOrigin.Library;
+                return global::Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         

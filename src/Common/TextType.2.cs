@@ -59,7 +59,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.common
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-         get { return SchemaOrigin.Unknown; }
+         get { return SchemaOrigin.Fragment; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

@@ -80,7 +80,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Common
         {
             get
             {
-                return SchemaOrigin.UserInput;
+                return SchemaOrigin.Fragment;
             }
         }
 

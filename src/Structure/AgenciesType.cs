@@ -86,7 +86,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin
         {
-         get { return SchemaOrigin.Unknown; }
+         get { return SchemaOrigin.Fragment; }
         }
 
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]

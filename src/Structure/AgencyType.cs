@@ -214,7 +214,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure {
             get {
                 // The metadata describes a named complex type, not a global element, which is
                 // reported through SchemaName above.
-                return SchemaOrigin.Type;
+                return SchemaOrigin.Fragment;
             }
         }
         

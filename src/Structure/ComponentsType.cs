@@ -252,7 +252,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure
         {
             get
             {
-                return SchemaOrigin.ProgrammedPartial;
+                return SchemaOrigin.Fragment;
             }
         }
         

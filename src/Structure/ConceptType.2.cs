@@ -169,7 +169,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Autogen;
+                return SchemaOrigin.Fragment;
             }
         }
         

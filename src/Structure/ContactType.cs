@@ -35,6 +35,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure {
         [global::System.Diagnostics.DebuggerBrowsable(global::System.Diagnostics.DebuggerBrowsableState.Never)]
         private static global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type> localElementDictionary;
         
+        private static global::Xml.Schema.Linq.ContentModelEntity contentModel;
+        
         /// <summary>
         /// Wraps an existing XElement, using the compact type manager, instead of copying it; edits
         /// through the wrapper go to that element.
@@ -50,6 +52,17 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure {
         static ContactType() {
             localElementDictionary = new global::System.Collections.Generic.Dictionary<global::System.Xml.Linq.XName, global::System.Type>();
             BuildElementDictionary();
+            contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("id", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Department", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure")),
+                new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Role", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure")),
+                new global::Xml.Schema.Linq.ChoiceContentModelEntity(
+                    new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Telephone", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure")),
+                    new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Fax", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure")),
+                    new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("X400", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure")),
+                    new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("URI", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure")),
+                    new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("Email", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure"))));
         }
         
         public ContactType() {
@@ -313,11 +326,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure {
         }
 
         /// <summary>
-        /// No sequence model is given, so the default content model applies and child order is not
-        /// enforced by this type.
+        /// Name, id, Department and Role come in that order, then Telephone, Fax, X400, URI and
+        /// Email in any order.
         /// </summary>
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
-            return global::Xml.Schema.Linq.ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

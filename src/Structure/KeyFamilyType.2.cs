@@ -159,7 +159,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Autogen;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -93,7 +93,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure
 		{
 			get
 			{
-				return Xml.Schema.Linq.SchemaOrigin.Local;
+				return Xml.Schema.Linq.SchemaOrigin.Fragment;
 			}
 		}
 		

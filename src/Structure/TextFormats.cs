@@ -99,7 +99,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure
 			}
 			set
 			{
-				this.SetAttribute(XName.Get("TextType"), value, XmlSchemaType.GetBuiltInSimpleType(XmlTypeCode.NmToken).Datatype);
+				this.SetUnionAttribute(value, "TextType", this, XName.Get("TextType"), TextTypeType.TypeDefinition);
 			}
 		}
 		#endregion

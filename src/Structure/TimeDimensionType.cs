@@ -114,7 +114,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure
         {
             get
             {
-                return SchemaOrigin.ProgrammedPartial;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -274,11 +274,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact {
         }
         
         /// <summary>
-        /// Copies the schemas of the shared set into the caller's set. It reads the field directly
-        /// and does not call the lazy Schemas getter.
+        /// Copies the schemas of the shared set into the caller's set, creating the shared set
+        /// through the Schemas getter if none exists yet.
         /// </summary>
         protected internal static void AddSchemas(XmlSchemaSet schemas) {
-            schemas.Add(schemaSet);
+            schemas.Add(((ILinqToXsdTypeManager)typeManagerSingleton).Schemas);
         }
         
         /// <summary>

@@ -68,7 +68,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.cross
         {
             get
             {
-                return SchemaOrigin.Derived;
+                return SchemaOrigin.Fragment;
 			}
 		}
 

@@ -17,6 +17,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic {
         private XTypedList<SeriesType> SeriesField;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<System.Xml.Linq.XName, System.Type> localElementDictionary;
+        private static ContentModelEntity contentModel;
         public static explicit operator DataSetType(XElement xe) {
             return XTypedServices.ToXTypedElement<DataSetType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqToXsdTypeManager.Instance);
         }
@@ -28,6 +29,13 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic {
         static DataSetType() {
             localElementDictionary = new Dictionary<System.Xml.Linq.XName, System.Type>();
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(
+                new NamedContentModelEntity(System.Xml.Linq.XName.Get("KeyFamilyRef", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic")),
+                new NamedContentModelEntity(System.Xml.Linq.XName.Get("Attributes", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic")),
+                new ChoiceContentModelEntity(
+                    new NamedContentModelEntity(System.Xml.Linq.XName.Get("Group", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic")),
+                    new NamedContentModelEntity(System.Xml.Linq.XName.Get("Series", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic"))),
+                new NamedContentModelEntity(System.Xml.Linq.XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic")));
         }
 
         public DataSetType() {
@@ -174,7 +182,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic {
             localElementDictionary.Add(System.Xml.Linq.XName.Get("Annotations", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic"), typeof(Org.Sdmx.Resources.SdmxMl.Schemas.V10.Common.AnnotationsType));
         }
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

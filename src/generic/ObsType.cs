@@ -78,7 +78,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Element;
+                return SchemaOrigin.Fragment;
             }
         }
         

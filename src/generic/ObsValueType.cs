@@ -79,7 +79,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic
         {
             get
             {
-                return SchemaOrigin.Derived;
+                return SchemaOrigin.Fragment;
 			}
 		}
 

@@ -84,7 +84,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic
         {
             get
             {
-                return SchemaOrigin.Derived;
+                return SchemaOrigin.Fragment;
 			}
 		}
 

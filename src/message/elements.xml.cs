@@ -77,7 +77,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Type;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -190,7 +190,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Type;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -292,7 +292,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Type;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -365,6 +365,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message {
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary;
+        
+        private static Xml.Schema.Linq.ContentModelEntity contentModel;
         
         public MessageGroupType() {
         }
@@ -516,7 +518,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return Xml.Schema.Linq.SchemaOrigin.Type;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
         
@@ -551,15 +553,20 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message {
         static MessageGroupType() {
             localElementDictionary = new System.Collections.Generic.Dictionary<XName, System.Type>();
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(
+                        new NamedContentModelEntity(XName.Get("Header", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/message")),
+                        new ChoiceContentModelEntity(
+                            new NamedContentModelEntity(XName.Get("DataSet", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic")),
+                            new NamedContentModelEntity(XName.Get("DataSet", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/utility")),
+                            new NamedContentModelEntity(XName.Get("DataSet", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/compact")),
+                            new NamedContentModelEntity(XName.Get("DataSet", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/cross"))));
         }
         
         /// <summary>
-        /// Unlike the other message types there is no sequence model here, so the child order is
-        /// not fixed. The four DataSet lists can appear in any order among themselves and relative
-        /// to Header.
+        /// Header comes first. The four DataSet lists follow it in any order among themselves.
         /// </summary>
         Xml.Schema.Linq.ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

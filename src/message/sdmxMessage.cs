@@ -211,6 +211,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static Dictionary<XName, System.Type> localElementDictionary;
         
+        private static ContentModelEntity contentModel;
+        
         
         public static explicit operator ContactType(XElement xe) {
             return XTypedServices.ToXTypedElement<ContactType>(xe, LinqToXsdTypeManager.Instance);
@@ -222,6 +224,16 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message {
         static ContactType() {
             localElementDictionary = new Dictionary<XName, Type>();
             BuildElementDictionary();
+            contentModel = new SequenceContentModelEntity(
+                new NamedContentModelEntity(XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/message")),
+                new NamedContentModelEntity(XName.Get("Department", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/message")),
+                new NamedContentModelEntity(XName.Get("Role", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/message")),
+                new ChoiceContentModelEntity(
+                    new NamedContentModelEntity(XName.Get("Telephone", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/message")),
+                    new NamedContentModelEntity(XName.Get("Fax", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/message")),
+                    new NamedContentModelEntity(XName.Get("X400", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/message")),
+                    new NamedContentModelEntity(XName.Get("URI", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/message")),
+                    new NamedContentModelEntity(XName.Get("Email", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/message"))));
         }
         
         public ContactType() {
@@ -465,12 +477,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message {
         }
 
         /// <summary>
-        /// Unlike PartyType, no sequence is built here, so the child order of Contact, Department,
-        /// Role and the rest is not fixed by this class; Default is returned instead of a cached
-        /// model.
+        /// Name, Department and Role come in that order, then Telephone, Fax, X400, URI and Email
+        /// in any order.
         /// </summary>
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     
     }

@@ -275,7 +275,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.query {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Directive;
+                return SchemaOrigin.Fragment;
             }
         }
         

@@ -64,9 +64,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.query {
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         Xml.Schema.Linq.SchemaOrigin Xml.Schema.Linq.IXMetaData.TypeOrigin {
             get {
-                // Tells the library this type was inferred inside the schema rather than declared
-                // as a global type.
-                return Xml.Schema.Linq.SchemaOrigin.InternalInferred;
+                // A named complex type of the query schema, not a global element.
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

@@ -134,9 +134,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.query {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                // Marked as a root element, so it is what Load, Parse and Save work on as a whole
-                // document.
-                return SchemaOrigin.RootElement;
+                // A global element of the query schema.
+                return SchemaOrigin.Element;
             }
         }
         

@@ -282,7 +282,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.query
         {
             get
             {
-                return Xml.Schema.Linq.SchemaOrigin.Undefined;
+                return Xml.Schema.Linq.SchemaOrigin.Fragment;
             }
         }
 

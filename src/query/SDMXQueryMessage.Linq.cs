@@ -430,12 +430,12 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.query
 		}
 		
 		/// <summary>
-		/// Marks this type as coming from a compiled library schema.
+		/// Marks this class as bound to a named complex type, not to a global element.
 		/// </summary>
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Lib;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		
@@ -530,7 +530,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.query
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Lib;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		
@@ -620,7 +620,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.query
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		SchemaOrigin IXMetaData.TypeOrigin {
 			get {
-				return SchemaOrigin.Lib;
+				return SchemaOrigin.Fragment;
 			}
 		}
 		

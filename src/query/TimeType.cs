@@ -14,17 +14,24 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.query {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private static System.Collections.Generic.Dictionary<XName, System.Type> localElementDictionary;
         
+        private static ContentModelEntity contentModel;
+        
         public static explicit operator TimeType(XElement xe) {
             return XTypedServices.ToXTypedElement<TimeType>(xe, Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqToXsdTypeManager.Instance);
         }
         
         /// <summary>
-        /// Only the element dictionary is built; there is no content model, so GetContentModel
-        /// falls back to the default.
+        /// The content model is a choice of StartTime followed by EndTime, or Time alone. As in the
+        /// other query types, setting one branch leaves the other as it is.
         /// </summary>
         static TimeType() {
             localElementDictionary = new System.Collections.Generic.Dictionary<XName, System.Type>();
             BuildElementDictionary();
+            contentModel = new ChoiceContentModelEntity(
+                new SequenceContentModelEntity(
+                    new NamedContentModelEntity(XName.Get("StartTime", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/query")),
+                    new NamedContentModelEntity(XName.Get("EndTime", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/query"))),
+                new NamedContentModelEntity(XName.Get("Time", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/query")));
         }
         
         public TimeType() {
@@ -80,7 +87,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.query {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         SchemaOrigin IXMetaData.TypeOrigin {
             get {
-                return SchemaOrigin.Directive;
+                return SchemaOrigin.Fragment;
             }
         }
         
@@ -103,7 +110,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.query {
         }
         
         ContentModelEntity IXMetaData.GetContentModel() {
-            return ContentModelEntity.Default;
+            return contentModel;
         }
     }
 }

@@ -105,7 +105,8 @@ namespace Xml.Schema.Linq
 
     /// <summary>
     /// A choice puts no order on its branches, and setting one leaves the others as they are.
-    /// Inside a sequence all its branches take one place.
+    /// Inside a sequence all its branches take one place; standing alone, it keeps the order of a
+    /// branch that is a sequence.
     /// </summary>
     public class ChoiceContentModelEntity : ContentModelEntity
     {
@@ -119,6 +120,11 @@ namespace Xml.Schema.Linq
         internal override void AddSlots(List<XName[]> slots)
         {
             slots.Add(items.SelectMany(item => item.Names()).ToArray());
+        }
+
+        internal override int Rank(XName name)
+        {
+            return items.Max(item => item.Rank(name));
         }
     }
 }

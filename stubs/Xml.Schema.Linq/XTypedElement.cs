@@ -9,13 +9,12 @@ namespace Xml.Schema.Linq
     using System.Xml.Schema;
 
     /// <summary>
-    /// Where a generated class came from. The files use many values for the same role, so the
-    /// stand-in gives it no meaning.
+    /// Whether a generated class stands for a global element or for a named type. The stand-in
+    /// gives it no further meaning.
     /// </summary>
     public enum SchemaOrigin
     {
-        Autogen, Derived, Directive, Element, Fragment, InternalInferred, Lib, Library, Local,
-        ProgrammedPartial, RootElement, Type, Undefined, Unknown, UserInput
+        Element, Fragment
     }
 
     public interface ILinqToXsdTypeManager
