@@ -27,10 +27,9 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure {
 
         public IList<TextType> Name {
             get {
-                // Cast to object so the null test compares references and cannot hit an overloaded
-                // == operator. The list is created on first read and bound to this element under
-                // the structure-namespace "Name" tag.
-                if ((object) this.NameField == null) {
+                // The list is created on first read and bound to this element under the
+                // structure-namespace "Name" tag.
+                if (this.NameField == null) {
                     this.NameField = new XTypedList<TextType>(
                         this, LinqToXsdTypeManager.Instance, 
                         XName.Get("Name", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure"));
@@ -40,14 +39,14 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure {
             set {
                 // Assigning null only drops the cached wrapper. The next get builds a new list
                 // over this element.
-                if ((object) value == null) {
+                if (value == null) {
                     this.NameField = null;
                 }
                 else {
                     // The first non-null assignment creates the wrapper from the given items.
                     // Later assignments reuse the existing wrapper and copy the items in through
                     // SetList.
-                    if ((object) this.NameField == null) {
+                    if (this.NameField == null) {
                         this.NameField = XTypedList<TextType>.Initialize(this, LinqToXsdTypeManager.Instance, value, 
                             XName.Get(
                                 "Name", 
@@ -144,7 +143,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure {
         public IList<ContactType> OtherContact {
             get {
                 // Same lazy creation as Name, keyed on the "OtherContact" tag.
-                if ((object) this.OtherContactField == null) {
+                if (this.OtherContactField == null) {
                     this.OtherContactField = new XTypedList<ContactType>(
                         this, LinqToXsdTypeManager.Instance, 
                         XName.Get("OtherContact", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure"));
@@ -154,11 +153,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.structure {
             set {
                 // Same rules as the Name setter: null drops the cached wrapper, the first
                 // assignment initializes it, and later assignments go through SetList.
-                if ((object) value == null) {
+                if (value == null) {
                     this.OtherContactField = null;
                 }
                 else {
-                    if ((object) this.OtherContactField == null) {
+                    if (this.OtherContactField == null) {
                         this.OtherContactField = XTypedList<ContactType>.Initialize(this, LinqToXsdTypeManager.Instance, value, 
                             XName.Get(
                                 "OtherContact", 

@@ -65,7 +65,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic {
             get {
                 // The list is created on first access, so the getter never returns null even when
                 // no Group elements exist.
-                if ((object)GroupField == null) {
+                if (GroupField == null) {
                     GroupField = new XTypedList<GroupType>(
                         this, Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Group", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic"));
                 }
@@ -74,11 +74,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic {
             set {
                 // Assigning null only drops the cached wrapper; the next get builds a fresh list
                 // over whatever Group elements remain.
-                if ((object)value == null) {
+                if (value == null) {
                     GroupField = null;
                 }
                 else {
-                    if ((object)GroupField == null) {
+                    if (GroupField == null) {
                         // The first assignment builds the list from the supplied items; later ones
                         // replace the contents of the existing list through SetList.
                         GroupField = XTypedList<GroupType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Group", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic"));
@@ -93,7 +93,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic {
         public System.Collections.Generic.IList<SeriesType> Series {
             get {
                 // Lazy creation as for Group; the list is a live view over Series child elements.
-                if ((object)SeriesField == null) {
+                if (SeriesField == null) {
                     SeriesField = new XTypedList<SeriesType>(
                         this, Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqToXsdTypeManager.Instance, System.Xml.Linq.XName.Get("Series", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic"));
                 }
@@ -101,11 +101,11 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic {
             }
             set {
                 // Null resets only the cached list, and a new one is made on the next read.
-                if ((object)value == null) {
+                if (value == null) {
                     SeriesField = null;
                 }
                 else {
-                    if ((object)SeriesField == null) {
+                    if (SeriesField == null) {
                         SeriesField = XTypedList<SeriesType>.Initialize(this, Org.Sdmx.Resources.SdmxMl.Schemas.V10.compact.LinqToXsdTypeManager.Instance, value, System.Xml.Linq.XName.Get("Series", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/generic"));
                     }
                     else {

@@ -68,7 +68,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.generic
             {
                 // The list is created lazily on first read, so an element with no Value children
                 // still yields an empty list, never null.
-                if (((object)(this.ValueField) == null)) 
+                if ((this.ValueField == null)) 
                 {
                     // The list wraps the live child elements of this node, so adding or removing
                     // items changes the underlying XML directly.

@@ -167,9 +167,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message
                 }
                 else
                 {
-                    // The cast selects the IList<TextType> form of SetList for the existing
-                    // wrapper.
-                    XTypedServices.SetList(((IList<TextType>)(NameField)), value);
+                    XTypedServices.SetList(NameField, value);
                 }
             }
         }
@@ -239,7 +237,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message
                 }
                 else
                 {
-                    XTypedServices.SetList(((IList<PartyType>)(ReceiverField)), value);
+                    XTypedServices.SetList(ReceiverField, value);
                 }
             }
         }
@@ -407,7 +405,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message
                 }
                 else
                 {
-                    XTypedServices.SetList(((IList<TextType>)(SourceField)), value);
+                    XTypedServices.SetList(SourceField, value);
                 }
             }
         }
