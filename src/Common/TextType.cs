@@ -46,7 +46,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Common
         }
 
         /// <summary>
-        /// Wildcard attribute.
+        /// The xml:lang attribute.
         /// </summary>
         public string lang
         {

@@ -154,8 +154,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure {
         }
         public string id {
             get {
-                // The value is read and written as an XML NCName. Version and other attributes use
-                // plain string, so only id is held to NCName rules.
+                // The value is read and written as an XML NCName. Version uses plain string, so only
+                // id is held to NCName rules.
                 return XTypedServices.ParseValue<string>(this.Attribute(XName.Get("id", "")), global::System.Xml.Schema.XmlSchemaType.GetBuiltInSimpleType(global::System.Xml.Schema.XmlTypeCode.NCName).Datatype);
             }
             set {

@@ -29,7 +29,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure {
             // stands for unbounded; an empty container breaks that minimum.
             contentModel = new global::Xml.Schema.Linq.SequenceContentModelEntity(
                     new global::Xml.Schema.Linq.ContentModelEntity[] {
-                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CodeList", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure"))}, 1, 2147483647);
+                            new global::Xml.Schema.Linq.NamedContentModelEntity(global::System.Xml.Linq.XName.Get("CodeList", "http://www.SDMX.org/resources/SDMXML/schemas/v1_0/structure"))}, 1, int.MaxValue);
         }
         
         public CodeListsType() {
@@ -98,8 +98,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.Structure {
         }
         
         /// <summary>
-        /// Returns the sequence model built in the static constructor, unlike ContactType, which
-        /// falls back to the default.
+        /// Returns the sequence model built in the static constructor.
         /// </summary>
         global::Xml.Schema.Linq.ContentModelEntity global::Xml.Schema.Linq.IXMetaData.GetContentModel() {
             return contentModel;

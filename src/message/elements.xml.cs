@@ -347,7 +347,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.message {
     
     /// <summary>
     /// Message that bundles any number of data sets of the four data formats under one header, with
-    /// an optional id. It has no fixed child order.
+    /// an optional id. Header comes first.
     /// </summary>
     public class MessageGroupType : MessageType, IXMetaData {
         

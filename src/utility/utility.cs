@@ -196,8 +196,8 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.utility
     }
     
     /// <summary>
-    /// Abstract base for key content. It is a fragment with no wrapper class in this file, so code
-    /// obtains instances only through the cast or through subclasses.
+    /// Abstract base for key content, wrapped by Key. Code obtains instances through the cast, the
+    /// wrapper or subclasses.
     /// </summary>
     public abstract class KeyType : XTypedElement, IXMetaData
     {
@@ -250,8 +250,7 @@ namespace Org.Sdmx.Resources.SdmxMl.Schemas.V10.utility
     }
     
     /// <summary>
-    /// Abstract base for observation content. Like KeyType, it has no wrapper here and is reached
-    /// only through the cast or through subclasses.
+    /// Abstract base for observation content, wrapped by Obs like KeyType by Key.
     /// </summary>
     public abstract class ObsType : XTypedElement, IXMetaData
     {
